@@ -1,6 +1,6 @@
 using System;
 using Dapper.Contrib.Extensions;
-using AxataIntegrationLibrary.Interfaces;
+using EllevelIntegrationLibrary.Interfaces;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 namespace WMSServiceCore.Models

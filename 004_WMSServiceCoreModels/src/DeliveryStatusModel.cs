@@ -1,4 +1,4 @@
-using AxataIntegrationLibrary.WMModels;
+using EllevelIntegrationLibrary.WMModels;
 using System.Runtime.Serialization;
 
 namespace WMSServiceCore.Models

@@ -1,6 +1,6 @@
 using System.Runtime.Serialization;
-using AxataIntegrationLibrary.Interfaces;
-using AxataIntegrationLibrary.WMModels;
+using EllevelIntegrationLibrary.Interfaces;
+using EllevelIntegrationLibrary.WMModels;
 
 namespace WMSServiceCore.Models
 {

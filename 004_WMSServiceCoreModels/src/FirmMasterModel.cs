@@ -1,7 +1,7 @@
 using System.Runtime.Serialization;
-using AxataIntegrationLibrary.Interfaces;
-using AxataIntegrationLibrary.Models;
-using AxataIntegrationLibrary.WMModels;
+using EllevelIntegrationLibrary.Interfaces;
+using EllevelIntegrationLibrary.Models;
+using EllevelIntegrationLibrary.WMModels;
 
 namespace WMSServiceCore.Models
 {

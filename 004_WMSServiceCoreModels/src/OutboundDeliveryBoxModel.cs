@@ -1,4 +1,4 @@
-using AxataIntegrationLibrary.WMModels;
+using EllevelIntegrationLibrary.WMModels;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

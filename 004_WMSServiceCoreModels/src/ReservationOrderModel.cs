@@ -1,4 +1,4 @@
-using AxataIntegrationLibrary.WMModels;
+using EllevelIntegrationLibrary.WMModels;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

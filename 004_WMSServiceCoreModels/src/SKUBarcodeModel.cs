@@ -1,4 +1,4 @@
-using AxataIntegrationLibrary.Models;
+using EllevelIntegrationLibrary.Models;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

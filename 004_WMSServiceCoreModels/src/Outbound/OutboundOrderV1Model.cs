@@ -1,8 +1,8 @@
-using AxataIntegrationLibrary.WMModels;
+using EllevelIntegrationLibrary.WMModels;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using ENT000 = AxataIntegrationLibrary.Models.ENT000;
-using ENT001 = AxataIntegrationLibrary.Models.ENT001;
+using ENT000 = EllevelIntegrationLibrary.Models.ENT000;
+using ENT001 = EllevelIntegrationLibrary.Models.ENT001;
 
 namespace WMSServiceCore.Models.Outbound
 {

@@ -1,5 +1,5 @@
-using AxataIntegrationLibrary.Models;
-using AxataIntegrationLibrary.WMModels;
+using EllevelIntegrationLibrary.Models;
+using EllevelIntegrationLibrary.WMModels;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

@@ -1,5 +1,5 @@
-using AxataIntegrationLibrary.WebUI.Models;
-using AxataIntegrationLibrary.WebUI.Repositories;
+using EllevelIntegrationLibrary.WebUI.Models;
+using EllevelIntegrationLibrary.WebUI.Repositories;
 
 namespace WMSServiceCore.Helpers
 {

@@ -1,7 +1,7 @@
-using AxataIntegrationLibrary.BaseRepositories;
-using AxataIntegrationLibrary.Models;
-using AxataIntegrationLibrary.WMModels;
-using AxataIntegrationLibrary.WMRepositories;
+using EllevelIntegrationLibrary.BaseRepositories;
+using EllevelIntegrationLibrary.Models;
+using EllevelIntegrationLibrary.WMModels;
+using EllevelIntegrationLibrary.WMRepositories;
 using System.Collections.Generic;
 using System.Linq;
 using WMSServiceCore.Models;

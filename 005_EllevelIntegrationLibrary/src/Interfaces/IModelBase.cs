@@ -1,0 +1,9 @@
+namespace EllevelIntegrationLibrary.Interfaces
+{
+    /// <summary>
+    /// Marks a model class; it has no members.
+    /// </summary>
+    public interface IModelBase
+    {
+    }
+}
