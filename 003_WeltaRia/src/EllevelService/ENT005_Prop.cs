@@ -1,4 +1,3 @@
-using EllevelIntegrationLibrary.Common;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;

@@ -14,6 +14,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using System.Text.RegularExpressions;
+using ShipmentInfo_Type3 = WeltaRia.UPS_ShippingService.ShipmentInfo_Type3;
+using ResultCreateShipment_Type1 = WeltaRia.UPS_ShippingService.ResultCreateShipment_Type1;
+using DimensionInfo = WeltaRia.UPS_ShippingService.DimensionInfo;
 
 namespace WeltaRia.UPS.Tasks
 {

@@ -14,6 +14,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using System.Text.RegularExpressions;
+using ShipmentInfo_Type3 = WeltaRia.UPS_ShippingService.ShipmentInfo_Type3;
+using DimensionInfo = WeltaRia.UPS_ShippingService.DimensionInfo;
 
 namespace WeltaRia.UPS.Tasks
 {

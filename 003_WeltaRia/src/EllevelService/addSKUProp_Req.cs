@@ -1,0 +1,29 @@
+namespace WeltaRia.EllevelService {
+    using System.Diagnostics;
+    using System.ServiceModel;
+    using System.CodeDom.Compiler;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class addSKUProp_Req {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string username;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public string password;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://axatawms", Order=2)]
+        public WeltaRia.EllevelService.ENT004_PROP[] ENT004_PROP_List;
+        
+        public addSKUProp_Req() {
+        }
+        
+        public addSKUProp_Req(string username, string password, WeltaRia.EllevelService.ENT004_PROP[] ENT004_PROP_List) {
+            this.username = username;
+            this.password = password;
+            this.ENT004_PROP_List = ENT004_PROP_List;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace WeltaRia.EllevelService {
+    using System.Diagnostics;
+    using System.ServiceModel;
+    using System.CodeDom.Compiler;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class getCountyList_Req {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string username;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public string password;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string CountryCode;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string ProvinceCode;
+        
+        public getCountyList_Req() {
+        }
+        
+        public getCountyList_Req(string username, string password, string CountryCode, string ProvinceCode) {
+            this.username = username;
+            this.password = password;
+            this.CountryCode = CountryCode;
+            this.ProvinceCode = ProvinceCode;
+        }
+    }
+}

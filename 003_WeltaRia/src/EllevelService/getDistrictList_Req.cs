@@ -1,0 +1,37 @@
+namespace WeltaRia.EllevelService {
+    using System.Diagnostics;
+    using System.ServiceModel;
+    using System.CodeDom.Compiler;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class getDistrictList_Req {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string username;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public string password;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string CountryCode;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string ProvinceCode;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=4)]
+        public string CountyCode;
+        
+        public getDistrictList_Req() {
+        }
+        
+        public getDistrictList_Req(string username, string password, string CountryCode, string ProvinceCode, string CountyCode) {
+            this.username = username;
+            this.password = password;
+            this.CountryCode = CountryCode;
+            this.ProvinceCode = ProvinceCode;
+            this.CountyCode = CountyCode;
+        }
+    }
+}

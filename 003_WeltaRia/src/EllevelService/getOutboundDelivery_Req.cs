@@ -1,0 +1,29 @@
+namespace WeltaRia.EllevelService {
+    using System.Diagnostics;
+    using System.ServiceModel;
+    using System.CodeDom.Compiler;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class getOutboundDelivery_Req {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string username;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public string password;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public OutboundDeliveryQuery OutboundDeliveryQuery;
+        
+        public getOutboundDelivery_Req() {
+        }
+        
+        public getOutboundDelivery_Req(string username, string password, OutboundDeliveryQuery OutboundDeliveryQuery) {
+            this.username = username;
+            this.password = password;
+            this.OutboundDeliveryQuery = OutboundDeliveryQuery;
+        }
+    }
+}

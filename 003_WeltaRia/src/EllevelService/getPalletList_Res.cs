@@ -1,0 +1,29 @@
+namespace WeltaRia.EllevelService {
+    using System.Diagnostics;
+    using System.ServiceModel;
+    using System.CodeDom.Compiler;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class getPalletList_Res {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int state;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string message;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public InboundPalletGR[] inboundPalletList;
+        
+        public getPalletList_Res() {
+        }
+        
+        public getPalletList_Res(int state, string message, InboundPalletGR[] inboundPalletList) {
+            this.state = state;
+            this.message = message;
+            this.inboundPalletList = inboundPalletList;
+        }
+    }
+}
