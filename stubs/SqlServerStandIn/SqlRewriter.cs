@@ -34,7 +34,7 @@ namespace SqlServerStandIn
         static readonly Regex Number = new Regex(@"\G\d+(\.\d+)?", Options);
         static readonly Regex Name = new Regex(@"\G[A-Za-z_@][A-Za-z0-9_$#@.]*\s*", Options);
         static readonly Regex NVarchar = new Regex(@"\bNVARCHAR\b", Options);
-        static readonly Regex Top = new Regex(@"\bSELECT(\s+DISTINCT)?\s+TOP\s*(?:\(\s*(\d+)\s*\)|(\d+))", Options);
+        static readonly Regex Top = new Regex(@"\bSELECT(\s+DISTINCT)?\s+TOP\s*(?:\(\s*(\d+|@\w+)\s*\)|(\d+))", Options);
         static readonly Regex Word = new Regex(@"[A-Za-z_][A-Za-z0-9_]*", Options);
         static readonly Regex Placeholder = new Regex("\u0001(\\d+)\u0002", Options);
 
