@@ -49,7 +49,7 @@ namespace WeltaRia.ARASKARGO.Tasks
                 else
                 {
                     var crypto = new Crypto();
-                    if (crypto.checkIsEncrypted(taskConfig.connStr)) taskConfig.connStr = crypto.DecryptString(taskConfig.connStr);
+                    if (crypto.checkIsEncrypted(taskConfig.connStr)) { taskConfig.connStr = crypto.DecryptString(taskConfig.connStr); repositories = new GENERICRepository(taskConfig.connStr); }
 
                     rowIDs.Add(taskConfig.RowID);
                     endPoint = Common.IntegrationSettingsModel.WsUrl;
@@ -150,6 +150,7 @@ namespace WeltaRia.ARASKARGO.Tasks
                             });
                         }
                         Console.WriteLine("ID => " + row_id + " | Message: " + ieh.Message);
+                        if (taskConfig.runFromAPI) throw new Exception(ieh.Message);
                     }
 
                 }
@@ -157,6 +158,7 @@ namespace WeltaRia.ARASKARGO.Tasks
             }
             catch (Exception genel)
             {
+                if (taskConfig.runFromAPI) throw new Exception(genel.Message);
                 Console.WriteLine("Hata => " + genel.Message);
                 logUtility.addLogSimple(new LogSimpleModel()
                 {

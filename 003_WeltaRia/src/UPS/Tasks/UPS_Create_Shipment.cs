@@ -122,7 +122,7 @@ namespace WeltaRia.UPS.Tasks
 
                         List<ENT054> mf = new List<ENT054>();
 
-                        // One ENT054 row is built per returned label entry, each tagged ZPL. The
+                        // One ENT054 row is built per returned label entry, each tagged PNG. The
                         // shipment number fills the shipment, invoice and barcode columns.
                         foreach (string bark in resultDoc.BarkodArrayPng)
                         {
@@ -134,7 +134,7 @@ namespace WeltaRia.UPS.Tasks
                                 S54INVNO = resultDoc.ShipmentNo,
                                 S54BARKOD = resultDoc.ShipmentNo,
                                 S54CARGOLABEL = bark,
-                                S54FILETYPE = BarcodeTypes.ZPL.ToString(),
+                                S54FILETYPE = BarcodeTypes.PNG.ToString(),
                                 S54ITAR = DateTime.Now
                             });
                         }

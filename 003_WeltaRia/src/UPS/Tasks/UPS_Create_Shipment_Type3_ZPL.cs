@@ -119,7 +119,7 @@ namespace WeltaRia.UPS.Tasks
                             S53DRM_KOD = OrderStatus.PKT.ToString(),
                             S53DRM_ACIKLAMA = "UPS Kargo takip numarası alındı",
                             S53ITAR = DateTime.Now,
-                            S53URL = UPS_CreateShipment_ResultModel.LinkForLabelPrinting.Replace("&amp;", "&"),
+                            S53URL = UPS_CreateShipment_ResultModel.LinkForLabelPrinting?.Replace("&amp;", "&"),
                             S53CARGOFIRM = "UPS"
                         });
 
@@ -153,7 +153,7 @@ namespace WeltaRia.UPS.Tasks
                             kargo_statu = OrderStatus.PKT.ToString(),
                             kargo_statu_desc = "UPS Kargo takip numarası alındı",
                             kargo_no = UPS_CreateShipment_ResultModel.ShipmentNo,
-                            kargo_takip_url = UPS_CreateShipment_ResultModel.LinkForLabelPrinting.Replace("&amp;", "&"),
+                            kargo_takip_url = UPS_CreateShipment_ResultModel.LinkForLabelPrinting?.Replace("&amp;", "&"),
                             credate = DateTime.Now,
                             statu = 0
                         });
