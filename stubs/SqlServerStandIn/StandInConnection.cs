@@ -29,10 +29,14 @@ namespace SqlServerStandIn
             ConnectionString = connectionString;
         }
 
+        /// <summary>
+        /// Connections never enlist in an ambient System.Transactions transaction: the code commits its
+        /// own work, and Mono's WCF host leaves such a transaction open on its first request thread.
+        /// </summary>
         public override string ConnectionString
         {
             get { return Inner.ConnectionString; }
-            set { Inner.ConnectionString = value; }
+            set { Inner.ConnectionString = value == null ? null : new NpgsqlConnectionStringBuilder(value) { Enlist = false }.ConnectionString; }
         }
 
         public override int ConnectionTimeout => Inner.ConnectionTimeout;

@@ -1,4 +1,5 @@
 using EllevelIntegrationLibrary.Helpers;
+using EllevelIntegrationLibrary.Helpers.Enums;
 using EllevelIntegrationLibrary.LogModels;
 using EllevelIntegrationLibrary.WMModels;
 using EllevelIntegrationLibrary.WMRepositories;

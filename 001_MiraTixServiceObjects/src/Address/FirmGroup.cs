@@ -1,4 +1,5 @@
 using EllevelIntegrationLibrary.Helpers;
+using EllevelIntegrationLibrary.Helpers.Enums;
 using EllevelIntegrationLibrary.Interfaces;
 using EllevelIntegrationLibrary.LogModels;
 using EllevelIntegrationLibrary.WMModels;
@@ -104,11 +105,10 @@ namespace MiraTix.ServiceObjects.Address
                         // prior inserts remain.
                         res.state = -1;
                         res.message = "Fail";
-                        // Company is blanked on failure while success returns S26SKOD, and both
-                        // code fields receive S26GTAN here.
+                        // Company is blanked on failure while success returns S26SKOD.
                         val.EntityCompany = "";
                         val.EntitySubCode = item.S26GTAN;
-                        val.EntityCode = item.S26GTAN;
+                        val.EntityCode = item.S26GKOD;
                         val.LogState = -1;
                         val.LogMessage = hata.Message;
                         string fieldMessage = "";

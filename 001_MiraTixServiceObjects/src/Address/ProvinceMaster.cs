@@ -1,4 +1,5 @@
 using EllevelIntegrationLibrary.Helpers;
+using EllevelIntegrationLibrary.Helpers.Enums;
 using EllevelIntegrationLibrary.LogModels;
 using EllevelIntegrationLibrary.WMModels;
 using EllevelIntegrationLibrary.WMRepositories;
@@ -103,10 +104,8 @@ namespace MiraTix.ServiceObjects.Address
                         res.state = -1;
                         res.message = "Fail";
                         val.EntityCompany = "";
-                        // On failure code and sub code are filled the other way round from the
-                        // success branch.
-                        val.EntitySubCode = item.S31ILKOD;
-                        val.EntityCode = item.S31ULKOD;
+                        val.EntitySubCode = item.S31ULKOD;
+                        val.EntityCode = item.S31ILKOD;
                         val.LogState = -1;
                         val.LogMessage = hata.Message;
                         string fieldMessage = "";

@@ -69,11 +69,6 @@ namespace MiraTix.ServiceObjects.Cargo
 
                     try
                     {
-                        // Runs before uniqueKeyId is incremented, so a record that fails here logs
-                        // its error under the previous record's key (or 0 for the first) and adds
-                        // no header row.
-                        controlAndDefValues(ENT054Model);
-
                         uniqueKeyId++;
 
                         logHeaderList.Add(new LogHeaderModel_In
@@ -81,9 +76,11 @@ namespace MiraTix.ServiceObjects.Cargo
                             masterId = logMasterId,
                             uniqueKeyId = uniqueKeyId,
                             sirket = "",
-                            belgeno = ENT054Model.S54CARGOLABEL.ToString(),
-                            referans_belgeno = ENT054Model.S54SIPNO.ToString()
+                            belgeno = ENT054Model.S54CARGOLABEL?.ToString(),
+                            referans_belgeno = ENT054Model.S54SIPNO?.ToString()
                         });
+
+                        controlAndDefValues(ENT054Model);
 
                         // Each record is saved on its own; a failure later in the batch does not
                         // undo records already added.

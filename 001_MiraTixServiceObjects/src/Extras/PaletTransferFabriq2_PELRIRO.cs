@@ -1,5 +1,5 @@
-using EllevelIntegrationLibrary.Extensions;
 using EllevelIntegrationLibrary.Helpers;
+using EllevelIntegrationLibrary.Helpers.Enums;
 using EllevelIntegrationLibrary.LogModels;
 using EllevelIntegrationLibrary.LogRepositories;
 using EllevelIntegrationLibrary.WMModels;

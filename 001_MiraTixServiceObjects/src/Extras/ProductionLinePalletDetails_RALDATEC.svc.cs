@@ -1,8 +1,6 @@
-using EllevelIntegrationLibrary.BaseEntities;
 using EllevelIntegrationLibrary.Helpers;
 using EllevelIntegrationLibrary.Helpers.Enums;
 using EllevelIntegrationLibrary.LogModels;
-using EllevelIntegrationLibrary.WMModels.Validation;
 using EllevelIntegrationLibrary.WMRepositories;
 using Newtonsoft.Json;
 using System;

@@ -1,6 +1,6 @@
 using EllevelIntegrationLibrary.BaseRepositories;
-using EllevelIntegrationLibrary.Extensions;
 using EllevelIntegrationLibrary.Helpers;
+using EllevelIntegrationLibrary.Helpers.Enums;
 using EllevelIntegrationLibrary.LogModels;
 using EllevelIntegrationLibrary.LogRepositories;
 using EllevelIntegrationLibrary.Models;

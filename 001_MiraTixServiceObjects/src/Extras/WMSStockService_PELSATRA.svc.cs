@@ -1,8 +1,6 @@
-using EllevelIntegrationLibrary.BaseEntities;
 using EllevelIntegrationLibrary.Helpers;
 using EllevelIntegrationLibrary.Helpers.Enums;
 using EllevelIntegrationLibrary.LogModels;
-using EllevelIntegrationLibrary.WMModels.Validation;
 using EllevelIntegrationLibrary.WMRepositories;
 using Newtonsoft.Json;
 using System;
@@ -85,7 +83,7 @@ namespace MiraTix.ServiceObjects.Extras
 
                 long logDetailId = log.AddHeader(logMasterId, "", "", "", "", "");
 
-                log.AddResponse(logMasterId, logDetailId, isError: false, logType: Enums.LogType.Information, resultCode: Enums.LogType.Success, message: string.Format("{0} Records Listed", data.Count().ToString()));
+                log.AddResponse(logMasterId, logDetailId, responsestate: false, logType: Enums.LogType.Information, resultCode: Enums.LogType.Success, message: string.Format("{0} Records Listed", data.Count().ToString()));
 
                 // result.state is still unset at this point, so the document is saved here only
                 // when user.logInfoDoc is true.
@@ -114,7 +112,7 @@ namespace MiraTix.ServiceObjects.Extras
                     logMasterId = log.AddMaster(Enums.Methods.QueryGeneric.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, req.username, user, getIPAddress());
 
                 long logDetailId = log.AddHeader(logMasterId, "", "", "", "", "");
-                log.AddResponse(logMasterId, logDetailId, isError: true, logType: Enums.LogType.Error, resultCode: Enums.LogType.Error, message: ex.Message);
+                log.AddResponse(logMasterId, logDetailId, responsestate: true, logType: Enums.LogType.Error, resultCode: Enums.LogType.Error, message: ex.Message);
                 // The request is always saved on error, whatever logInfoDoc is.
                 log.AddDocument(logMasterId, Mapper.SerializeObject(req), null);
             }

@@ -1,8 +1,6 @@
-using EllevelIntegrationLibrary.BaseEntities;
 using EllevelIntegrationLibrary.Helpers;
 using EllevelIntegrationLibrary.Interfaces;
 using EllevelIntegrationLibrary.LogModels;
-using EllevelIntegrationLibrary.WMModels.Validation;
 using EllevelIntegrationLibrary.WMRepositories;
 using Newtonsoft.Json;
 using System;
@@ -10,7 +8,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using WMSServiceCore.Helpers;
-using WMSServiceCore.Interfaces;
 using WMSServiceCore.Models.Customer_Models;
 using WMSServiceCore.Repositories.Log;
 

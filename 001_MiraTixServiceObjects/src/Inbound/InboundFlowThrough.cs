@@ -4,7 +4,6 @@ using System.Reflection;
 using System.ServiceModel;
 using System.ServiceModel.Configuration;
 using MiraTix.ServiceObjects.Lists;
-using MiraTix.ServiceObjects.ReturnOrder;
 using EllevelIntegrationLibrary.Helpers;
 using EllevelIntegrationLibrary.Helpers.Enums;
 using EllevelIntegrationLibrary.LogModels;

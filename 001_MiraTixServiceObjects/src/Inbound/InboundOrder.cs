@@ -3,7 +3,6 @@ using EllevelIntegrationLibrary.Helpers;
 using EllevelIntegrationLibrary.Interfaces;
 using EllevelIntegrationLibrary.LogModels;
 using EllevelIntegrationLibrary.Models;
-using EllevelIntegrationLibrary.ServiceHelper;
 using EllevelIntegrationLibrary.WMModels;
 using Newtonsoft.Json;
 using System;

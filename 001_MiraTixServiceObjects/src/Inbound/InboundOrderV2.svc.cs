@@ -1,5 +1,3 @@
-using MiraTix.ServiceProviders;
-using MiraTix.ServiceProviders.WebService;
 using EllevelIntegrationLibrary.BaseRepositories;
 using EllevelIntegrationLibrary.Helpers.Enums;
 using EllevelIntegrationLibrary.Interfaces;
@@ -103,7 +101,7 @@ namespace MiraTix.ServiceObjects.Inbound
 
                         if (inboundorder.ENT013_List == null || inboundorder.ENT013_List.Count == 0)
                         {
-                            string tablename = typeof(ENT013).ToString();
+                            string tablename = typeof(ENT013).Name;
 
                             var item = controlList.Find(x => x.TableName == tablename);
 

@@ -1,15 +1,17 @@
-using MiraTix.ServiceObjects.Extras.IntegrationTable;
-using MiraTix.ServiceObjects.Sevk.DeliveryCancel;
-using MiraTix.ServiceObjects.Sevk.DeliveryStatus;
-using MiraTix.ServiceObjects.ViewReport.ViewData;
-using WMSServiceCore.LogHelpers;
-using MiraTix.ServiceObjects.Extras.ValrotraSAS;
-using MiraTix.ServiceObjects.Extras.ToplamaGozuTransferHareket_ULS;
-using MiraTix.ServiceObjects.Extras.ATFPaletBlokeCoz;
-using MiraTix.ServiceObjects.Extras.ATFPaletBlokeCozList;
-using MiraTix.ServiceObjects.Extras.AtfSkuLotChange_DRASATOR;
-using MiraTix.ServiceObjects.Extras.ProductionLinePalletDetails_RALDATEC;
-using MiraTix.ServiceObjects.Extras.SalesOrderRequest;
+using static MiraTix.ServiceObjects.Extras.IntegrationTable;
+using static MiraTix.ServiceObjects.Sevk.DeliveryCancel;
+using static MiraTix.ServiceObjects.Sevk.DeliveryStatus;
+using static MiraTix.ServiceObjects.ViewReport.ViewData;
+using static MiraTix.ServiceObjects.Extras.ValrotraSAS;
+using static MiraTix.ServiceObjects.Extras.ToplamaGozuTransferHareket_ULS;
+using static MiraTix.ServiceObjects.Extras.ATFPaletBlokeCoz;
+using static MiraTix.ServiceObjects.Extras.ATFPaletBlokeCozList;
+using static MiraTix.ServiceObjects.Extras.AtfSkuLotChange_DRASATOR;
+using static MiraTix.ServiceObjects.Extras.ProductionLinePalletDetails_RALDATEC;
+using static MiraTix.ServiceObjects.Extras.SalesOrderRequest;
+using MiraTix.ServiceObjects.Extras;
+using MiraTix.ServiceObjects.Sevk;
+using MiraTix.ServiceObjects.ViewReport;
 
 namespace MiraTix
 {

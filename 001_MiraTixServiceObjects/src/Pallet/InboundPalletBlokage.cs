@@ -1,5 +1,6 @@
 using EllevelIntegrationLibrary.BaseRepositories;
 using EllevelIntegrationLibrary.Helpers;
+using EllevelIntegrationLibrary.Helpers.Enums;
 using EllevelIntegrationLibrary.LogModels;
 using EllevelIntegrationLibrary.WMModels;
 using EllevelIntegrationLibrary.WMRepositories;

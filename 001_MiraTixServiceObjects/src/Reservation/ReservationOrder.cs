@@ -202,12 +202,11 @@ namespace MiraTix.ServiceObjects.Reservation
             foreach (var item_1 in reservation.ENT204_List ?? new List<ENT204>())
             {
 
+                if (item_1 == null) continue;
 
                 // A mismatched line rejects the whole order before anything is inserted.
                 if (item_1.S204SKOD != reservation.ENT203.S203SKOD) throw new Exception("Kalem / Başlık Şirket kodu farklı!.. " + item_1.S204SKOD + " / " + reservation.ENT203.S203SKOD);
                 if (item_1.S204SIPN != reservation.ENT203.S203SIPN) throw new Exception("Kalem / Başlık Sİpariş No farklı!.. " + item_1.S204SIPN + " / " + reservation.ENT203.S203SIPN);
-
-                if (item_1 == null) continue;
 
                 if (item_1.S204ITAR == 0 || item_1.S204ITAR == null)
                 {

@@ -67,9 +67,7 @@ namespace MiraTix.ServiceObjects.SKUMaster
                         // through uniqueId.
                         logHeaderModelList_In.Add(new LogHeaderModel_In() { masterId = logMasterId, uniqueKeyId = uniqueId, sirket = "", belgeno = "", referans_belgeno = "" });
 
-                        // Only the field checks run here. controlAndDefValues is not called, so
-                        // the S22ITAR and S22IZMN defaults are not applied on this path.
-                        controlFields(ent022item);
+                        controlAndDefValues(ent022item);
 
                         long lastInsertUnitSetId = ent22Rep.Add(ent022item);
 

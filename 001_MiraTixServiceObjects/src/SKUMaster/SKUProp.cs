@@ -83,9 +83,6 @@ namespace MiraTix.ServiceObjects.SKUMaster
 
                         pResult.EntityCompany = ent004prop == null ? "" : ent004prop.S04SKOD;
                         pResult.EntityCode = ent004prop == null ? "" : ent004prop.S04MKOD;
-                        // On success the sub code is the S04PROP value. In the catch it is S04VAL1
-                        // instead, so the same record can report different sub codes depending on
-                        // the outcome.
                         pResult.EntitySubCode = ent004prop == null ? "" : ent004prop.S04PROP.ToString();
                         pResult.EntityID = insertId;
 
@@ -114,7 +111,7 @@ namespace MiraTix.ServiceObjects.SKUMaster
 
                         pResult.EntityCompany = ent004prop == null ? "" : ent004prop.S04SKOD;
                         pResult.EntityCode = ent004prop == null ? "" : ent004prop.S04MKOD;
-                        pResult.EntitySubCode = ent004prop == null ? "" : ent004prop.S04VAL1;
+                        pResult.EntitySubCode = ent004prop == null ? "" : ent004prop.S04PROP.ToString();
                         pResult.LogState = (int)Result.Error;
                         pResult.LogMessage = ex.Message;
                         string truncatedFields = "";

@@ -73,9 +73,7 @@ namespace MiraTix.ServiceObjects.SKUMaster
                             referans_belgeno = ""
                         });
 
-                        // Only controlFields runs here, not controlAndDefValues. S04ITAR and
-                        // S04IZMN are therefore not defaulted and are stored exactly as sent.
-                        controlFields(ent004unit);
+                        controlAndDefValues(ent004unit);
 
                         long insertId = rep.Add(ent004unit);
 

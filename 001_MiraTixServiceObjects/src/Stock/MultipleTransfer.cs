@@ -1,7 +1,6 @@
 using EllevelIntegrationLibrary.Helpers.Enums;
 using EllevelIntegrationLibrary.Interfaces;
 using EllevelIntegrationLibrary.LogModels;
-using EllevelIntegrationLibrary.RestModels;
 using EllevelIntegrationLibrary.WMModels;
 using EllevelIntegrationLibrary.WMRepositories;
 using Newtonsoft.Json;
