@@ -29,6 +29,6 @@ for part in integration wms; do
   psql_admin -d "$db" -c "CREATE SCHEMA dbo AUTHORIZATION miratix; ALTER DATABASE $db SET search_path = dbo, public"
   for f in "$part"/*.sql; do
     [ -e "$f" ] || continue
-    PGPASSWORD=miratix psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -p "$port" -U miratix -d "$db" -f "$f" >/dev/null
+    PGPASSWORD=miratix psql -q -v ON_ERROR_STOP=1 -v wms_db="miratix_wms$suffix" -h 127.0.0.1 -p "$port" -U miratix -d "$db" -f "$f" >/dev/null
   done
 done
