@@ -27,6 +27,6 @@ start_bg rest fastcgi-mono-server4 /applications=/:"$root/002_MiraTixREST" /sock
 start_bg soap fastcgi-mono-server4 /applications=/:"$root/001_MiraTixServiceObjects" /socket=tcp:127.0.0.1:9002
 
 sed -e "s|@RUN@|$run|g" -e "s|@ROOT@|$root|g" nginx.conf > "$run/nginx.conf"
-nginx -c "$run/nginx.conf" -g "pid $run/nginx.pid;"
+nginx -c "$run/nginx.conf"
 echo "REST API:     http://127.0.0.1:8080/  (token: POST /token, Swagger: /swagger/ui/index)"
 echo "SOAP service: http://127.0.0.1:8081/EllevelServicePool.svc and /EllevelServicePoolEXT.svc"

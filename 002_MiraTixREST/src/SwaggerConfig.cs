@@ -6,6 +6,7 @@ using Swashbuckle.Application;
 using MiraTix.REST.App_Start;
 using System.Reflection;
 
+[assembly: WebActivatorEx.PreApplicationStartMethod(typeof(SwaggerConfig), "Register")]
 namespace MiraTix.REST
 {
     public class SwaggerConfig

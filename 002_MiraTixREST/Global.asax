@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="MiraTix.REST.WebApiApplication" Language="C#" %>
