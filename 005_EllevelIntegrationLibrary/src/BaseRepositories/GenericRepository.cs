@@ -56,14 +56,14 @@ namespace EllevelIntegrationLibrary.BaseRepositories
             }
         }
 
-        /// <summary>Inserts all rows in one transaction and returns how many were written.</summary>
+        /// <summary>Inserts all rows (null entries are skipped) in one transaction and returns how many were written.</summary>
         public int AddBulk(List<T> entities)
         {
             if (entities == null || entities.Count == 0) return 0;
             using (var conn = OpenConnection())
             using (var tran = conn.BeginTransaction())
             {
-                int count = conn.Execute(insertSql, entities, tran);
+                int count = conn.Execute(insertSql, entities.Where(e => e != null), tran);
                 tran.Commit();
                 return count;
             }
