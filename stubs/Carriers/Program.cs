@@ -31,6 +31,7 @@ namespace Carriers
         {
             var binding = new BasicHttpBinding
             {
+                HostNameComparisonMode = HostNameComparisonMode.Exact,
                 MaxReceivedMessageSize = int.MaxValue,
                 MaxBufferSize = int.MaxValue,
                 ReaderQuotas = XmlDictionaryReaderQuotas.Max
