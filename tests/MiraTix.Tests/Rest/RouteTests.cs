@@ -1,12 +1,6 @@
-using System.Collections.Generic;
 using System.Net;
 using System.Net.Http;
 using System.Security.Claims;
-using System.Text;
-using System.Threading;
-using System.Threading.Tasks;
-using System.Web.Http;
-using MiraTix.REST;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -23,42 +17,10 @@ namespace MiraTix.Tests.Rest
 
         public RouteTests(RestSite site)
         {
-            var headers = new Dictionary<string, string> { { "Authorization", "Bearer " + site.Token() } };
-            principal = site.Post("/wms/getCountryMasterList", headers, "application/json", "{}").Principal();
+            principal = WebApiRoute.Principal(site);
         }
 
-        private HttpResponseMessage Post(string path, string json)
-        {
-            var config = new HttpConfiguration();
-            WebApiConfig.Register(config);
-            config.MessageHandlers.Add(new RunAs(principal));
-            using (var server = new HttpServer(config))
-            using (var client = new HttpClient(server))
-            {
-                var request = new HttpRequestMessage(HttpMethod.Post, "http://localhost" + path)
-                {
-                    Content = new StringContent(json, Encoding.UTF8, "application/json")
-                };
-                return client.SendAsync(request).Result;
-            }
-        }
-
-        /// <summary>Does what the host's authentication does: the request runs as the given principal.</summary>
-        private class RunAs : DelegatingHandler
-        {
-            private readonly ClaimsPrincipal principal;
-
-            public RunAs(ClaimsPrincipal principal)
-            {
-                this.principal = principal;
-            }
-
-            protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
-            {
-                request.GetRequestContext().Principal = principal;
-                return base.SendAsync(request, cancellationToken);
-            }
-        }
+        private HttpResponseMessage Post(string path, string json) => WebApiRoute.Post(principal, path, json);
 
         [Fact]
         public void AddCountyAnswers200WithTheServiceResult()
