@@ -3,7 +3,6 @@
 # Ends with the line "N passed, N failed"; exits non-zero when a test fails or the build breaks.
 set -uo pipefail
 cd "$(dirname "$0")"
-exec 9>/tmp/miratix-run-tests.lock; flock 9
 db/create-db.sh --test || exit 1
 dotnet build MiraTix.sln -nologo -v q -clp:ErrorsOnly || exit 1
 out=$(mktemp)
