@@ -12,9 +12,11 @@ namespace WMSServiceCore.Models
     [DataContract(Name = "ReservationOrder")]
     public class ReservationOrderModel
     {
+        [DataMember(Order = 0)]
         [JsonProperty(Order = 0)]
         public ENT203 ENT203;
         
+        [DataMember(Order = 1)]
         [JsonProperty(Order = 1)]
         public List<ENT204> ENT204_List;
     }

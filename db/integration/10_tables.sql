@@ -55,7 +55,7 @@ CREATE TABLE LogHeader_In (
     masterId bigint NOT NULL,
     uniqueKeyId bigint,
     sirket varchar(100),
-    firmakod varchar(100),
+    firmakod varchar(250),
     belgeno varchar(200),
     referans_belgeno varchar(200),
     harekettipi varchar(100),

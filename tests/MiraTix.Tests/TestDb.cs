@@ -2,7 +2,12 @@ using Dapper;
 using EllevelIntegrationLibrary.BaseRepositories;
 using System.Collections.Generic;
 using System.Configuration;
+using System.IO;
 using System.Linq;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.Text;
+using System.Xml;
 using WMSServiceCore.Helpers;
 using Xunit;
 
@@ -26,6 +31,16 @@ namespace MiraTix.Tests
         public static T Req<T>() where T : Request, new()
         {
             return new T { username = User, password = Password };
+        }
+
+        /// <summary>The request as the SOAP service reads it: written into a SOAP body through its message contract and read back.</summary>
+        public static T ThroughSoap<T>(T req) where T : Request
+        {
+            var converter = TypedMessageConverter.Create(typeof(T), "urn:test", HttpHelper.NamespaceAddress);
+            var body = new StringBuilder();
+            using (var writer = XmlWriter.Create(body))
+                converter.ToMessage(req, MessageVersion.Soap11).WriteMessage(writer);
+            return (T)converter.FromMessage(Message.CreateMessage(XmlReader.Create(new StringReader(body.ToString())), int.MaxValue, MessageVersion.Soap11));
         }
 
         public static int Exec(string connStr, string sql, object param = null)

@@ -187,15 +187,14 @@ namespace MiraTix.ServiceObjects.Extras
 
         #region Request - Response Parameters
 
-        /// <summary>
-        /// Unlike the other requests, these fields carry only JSON order and no MessageBodyMember.
-        /// </summary>
         [MessageContract(IsWrapped = false)]
         public class getLinePalletNumber_RALDATEC_Req : Request
         {
             #region Submit, Tags Variables
+            [MessageBodyMember(Order = 2, Namespace = "")]
             [JsonProperty(Order = 2)]
             public string CompanyCode;
+            [MessageBodyMember(Order = 3, Namespace = "")]
             [JsonProperty(Order = 3)]
             public string ProductionLineNo;
             #endregion //Submit, Tags Variables

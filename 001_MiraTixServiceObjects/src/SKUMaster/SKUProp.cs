@@ -16,7 +16,7 @@ using WMSServiceCore.Repositories.Log;
 namespace MiraTix.ServiceObjects.SKUMaster
 {
     /// <summary>
-    /// Service for adding product property records (ENT004_PROP), stored in the ENT003 table. Each
+    /// Service for adding product property records (ENT004_PROP), stored in the ENT004_PROP table. Each
     /// record is handled on its own, so one failure does not stop the batch.
     /// </summary>
     public class SKUProp : Base
@@ -36,7 +36,7 @@ namespace MiraTix.ServiceObjects.SKUMaster
             long masterId = 0;
             // This table name drives both the field controls and the column sizes used for
             // truncation reports, so it must match the table that SKUPropRepository writes to.
-            string[] controlDBList = new string[] { "ENT003" };
+            string[] controlDBList = new string[] { "ENT004_PROP" };
             try
             {
                 controlList = getControlList(controlDBList);

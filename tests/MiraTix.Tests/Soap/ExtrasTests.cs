@@ -128,7 +128,7 @@ namespace MiraTix.Tests.Soap
                 req.CompanyCode = "T2-RAL";
                 req.ProductionLineNo = "T2L1";
 
-                var res = new EllevelServicePoolEXT().getLinePalletNumber_RALDATEC(req);
+                var res = new EllevelServicePoolEXT().getLinePalletNumber_RALDATEC(TestDb.ThroughSoap(req));
 
                 Assert.Equal(0, res.state);
                 Assert.Equal(500, res.PalletProductionDetails.PalletNo);

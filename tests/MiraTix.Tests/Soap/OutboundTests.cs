@@ -64,7 +64,7 @@ namespace MiraTix.Tests.Soap
         public void AddOutputDocumentStoresTheDocumentAndAnswersItsId()
         {
             var req = TestDb.Req<OutputDocument.addOutputDocument_Req>();
-            req.OutputDocumentList = new List<ENT000_DOC> { new ENT000_DOC { S00SKOD = "T1", S00TESN = "T1-OUT-4", S00DOCNAME = "invoice.pdf", S00FNAME = "/docs/invoice.pdf" } };
+            req.OutputDocumentList = new List<ENT000_DOC> { new ENT000_DOC { S00SKOD = "T1", S00TESN = "T1-OUT-4", S00DOCNAME = "invoice.pdf", S00FNAME = "/docs/" + new string('d', 120) + "/invoice.pdf" } };
 
             var res = new EllevelServicePool().addOutputDocument(req);
 

@@ -19,7 +19,7 @@ namespace MiraTix.Tests.Soap
             var req = TestDb.Req<ReservationOrder.addReservationOrder_Req>();
             req.ReservationOrderList = new List<ReservationOrderModel> { Order("T2-RES-1", new ENT204 { S204SKOD = "T2-RES", S204SIPN = "T2-RES-1" }) };
 
-            var res = new EllevelServicePool().addReservationOrder(req);
+            var res = new EllevelServicePool().addReservationOrder(TestDb.ThroughSoap(req));
 
             Assert.Equal(0, res.state);
             Assert.NotNull(Assert.Single(TestDb.Query<ENT203>(TestDb.Wms, "SELECT * FROM ENT203 WHERE S203SIPN = 'T2-RES-1'")).S203ITAR);

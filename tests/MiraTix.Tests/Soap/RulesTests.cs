@@ -1,6 +1,8 @@
+using EllevelIntegrationLibrary.Models;
 using EllevelIntegrationLibrary.WMModels;
 using MiraTix.ServiceObjects.Lists;
 using MiraTix.ServiceObjects.Mulkiyet;
+using MiraTix.ServiceObjects.SKUMaster;
 using MiraTix.ServiceObjects.Stock;
 using System.Collections.Generic;
 using WMSServiceCore.Helpers;
@@ -44,6 +46,27 @@ namespace MiraTix.Tests.Soap
             finally
             {
                 TestDb.Exec(TestDb.Integration, "DELETE FROM ServiceControl WHERE TableName = 'ENT045'");
+            }
+        }
+
+        [Fact]
+        public void AddSKUPropAppliesTheRulesOfThePropertyTable()
+        {
+            TestDb.Exec(TestDb.Integration, "INSERT INTO ServiceControl (TableName, FieldName, isRequired) VALUES ('ENT004_PROP', 'S04VAL1', true)");
+            try
+            {
+                var req = TestDb.Req<SKUProp.addSKUProp_Req>();
+                req.ENT004_PROP_List.Add(new ENT004_PROP { S04SKOD = "T2-PRQ", S04MKOD = "T2-PRQ-1", S04PROP = 7 });
+
+                var res = new EllevelServicePool().addSKUProp(req);
+
+                Assert.Equal(-1, res.state);
+                Assert.Equal("Table : ENT004_PROP Field : S04VAL1 cannot be NULL", res.processResult[0].LogMessage);
+                Assert.Empty(TestDb.Query<ENT004_PROP>(TestDb.Wms, "SELECT * FROM ENT004_PROP WHERE S04MKOD = 'T2-PRQ-1'"));
+            }
+            finally
+            {
+                TestDb.Exec(TestDb.Integration, "DELETE FROM ServiceControl WHERE TableName = 'ENT004_PROP'");
             }
         }
 
