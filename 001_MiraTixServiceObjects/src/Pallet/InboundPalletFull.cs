@@ -119,11 +119,10 @@ namespace MiraTix.ServiceObjects.Pallet
                         response.state = -1;
                         response.message = "Fail";
 
-                        // If item.ENT019 is null, this line throws inside the catch and the outer
-                        // handler takes over the whole request.
-                        processResult.EntityCompany = item.ENT019.S19SKOD;
-                        processResult.EntityCode = item.ENT019.S19PALN.ToString();
-                        processResult.EntitySubCode = item.ENT019.S19SKU;
+                        // If item.ENT019 is null, the entity fields are left empty.
+                        processResult.EntityCompany = item.ENT019 == null ? "" : item.ENT019.S19SKOD;
+                        processResult.EntityCode = item.ENT019 == null ? "" : item.ENT019.S19PALN.ToString();
+                        processResult.EntitySubCode = item.ENT019 == null ? "" : item.ENT019.S19SKU;
                         processResult.LogState = -1;
                         processResult.LogMessage = ex.Message;
 

@@ -68,5 +68,20 @@ namespace MiraTix.Tests.Soap
             Assert.Equal("710004", res.processResult[0].EntityCode);
             Assert.Single(TestDb.Query<long>(TestDb.Wms, "SELECT ID FROM ENT019_SERI WHERE S19PALN = 710004 AND S19SERI = 'SN-4'"));
         }
+
+        [Fact]
+        public void AddInboundPalletFullAnswersEachItemWhenOneHasNoPallet()
+        {
+            var req = TestDb.Req<InboundPalletFull.addInboundPalletFull_Req>();
+            req.InboundPalletFullList.Add(new InboundPalletFullModel());
+            req.InboundPalletFullList.Add(new InboundPalletFullModel { ENT019 = new ENT019 { S19SKOD = "T1", S19PALN = 710005, S19SKU = "T1-PLT-5", S19MIK = 1 } });
+
+            var res = new EllevelServicePool().addInboundPalletFull(req);
+
+            Assert.Equal(-1, res.state);
+            Assert.Equal(2, res.processResult.Count);
+            Assert.Equal(-1, res.processResult[0].LogState);
+            Assert.Equal(Assert.Single(TestDb.Query<long>(TestDb.Wms, "SELECT ID FROM ENT019 WHERE S19PALN = 710005")), res.processResult[1].EntityID);
+        }
     }
 }
