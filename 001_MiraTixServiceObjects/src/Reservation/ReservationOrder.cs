@@ -1,3 +1,4 @@
+using EllevelIntegrationLibrary.BaseRepositories;
 using EllevelIntegrationLibrary.Helpers;
 using EllevelIntegrationLibrary.LogModels;
 using EllevelIntegrationLibrary.WMModels;
@@ -5,6 +6,7 @@ using EllevelIntegrationLibrary.WMRepositories;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Data.SqlClient;
 using System.Reflection;
 using System.ServiceModel;
@@ -86,10 +88,16 @@ namespace MiraTix.ServiceObjects.Reservation
                         processResult.EntityCompany = item_1.ENT203.S203SKOD;
                         processResult.EntityCode = item_1.ENT203.S203SIPN;
                         controlAndDefValues(item_1);
-                        // The header is inserted before the lines. If AddBulk throws, the header
-                        // row may already be stored while the order is reported as failed.
-                        long lastId = ENT203Rep.Add(item_1.ENT203);
-                        ENT204Rep.AddBulk(item_1.ENT204_List);
+                        // The header is inserted before the lines, in one transaction, so if
+                        // AddBulk throws the header row is not kept either.
+                        long lastId;
+                        using (IDbConnection conn = DbConnectionFactory.Open(this.user.connStr))
+                        using (IDbTransaction tran = conn.BeginTransaction())
+                        {
+                            lastId = ENT203Rep.Add(item_1.ENT203, tran);
+                            ENT204Rep.AddBulk(item_1.ENT204_List, tran);
+                            tran.Commit();
+                        }
 
                         processResult.EntityCompany = item_1.ENT203.S203SKOD;
                         processResult.EntityCode = item_1.ENT203.S203SIPN;

@@ -48,12 +48,21 @@ namespace EllevelIntegrationLibrary.BaseRepositories
         public long Add(T entity)
         {
             using (var conn = OpenConnection())
-            {
-                long? id = conn.ExecuteScalar<long?>(insertSql + "; SELECT CAST(SCOPE_IDENTITY() AS BIGINT)", entity);
-                if (keyProperty != null && id.HasValue)
-                    keyProperty.SetValue(entity, Convert.ChangeType(id.Value, Nullable.GetUnderlyingType(keyProperty.PropertyType) ?? keyProperty.PropertyType));
-                return id ?? 0;
-            }
+                return Add(entity, conn, null);
+        }
+
+        /// <summary>Inserts the row inside the caller's transaction and returns its identity.</summary>
+        public long Add(T entity, IDbTransaction tran)
+        {
+            return Add(entity, tran.Connection, tran);
+        }
+
+        long Add(T entity, IDbConnection conn, IDbTransaction tran)
+        {
+            long? id = conn.ExecuteScalar<long?>(insertSql + "; SELECT CAST(SCOPE_IDENTITY() AS BIGINT)", entity, tran);
+            if (keyProperty != null && id.HasValue)
+                keyProperty.SetValue(entity, Convert.ChangeType(id.Value, Nullable.GetUnderlyingType(keyProperty.PropertyType) ?? keyProperty.PropertyType));
+            return id ?? 0;
         }
 
         /// <summary>Inserts all rows (null entries are skipped) in one transaction and returns how many were written.</summary>
@@ -63,10 +72,17 @@ namespace EllevelIntegrationLibrary.BaseRepositories
             using (var conn = OpenConnection())
             using (var tran = conn.BeginTransaction())
             {
-                int count = conn.Execute(insertSql, entities.Where(e => e != null), tran);
+                int count = AddBulk(entities, tran);
                 tran.Commit();
                 return count;
             }
+        }
+
+        /// <summary>Inserts all rows (null entries are skipped) inside the caller's transaction.</summary>
+        public int AddBulk(List<T> entities, IDbTransaction tran)
+        {
+            if (entities == null || entities.Count == 0) return 0;
+            return tran.Connection.Execute(insertSql, entities.Where(e => e != null), tran);
         }
 
         public T Get(long id)

@@ -37,5 +37,17 @@ namespace MiraTix.Tests.Soap
             Assert.Equal(0, res.state);
             Assert.Single(TestDb.Query<ENT204>(TestDb.Wms, "SELECT * FROM ENT204 WHERE S204SIPN = 'T2-RES-2'"));
         }
+
+        [Fact]
+        public void AnOrderWhoseLinesFailIsNotStoredInPart()
+        {
+            var req = TestDb.Req<ReservationOrder.addReservationOrder_Req>();
+            req.ReservationOrderList = new List<ReservationOrderModel> { Order("T2-RES-3", new ENT204 { S204SKOD = "T2-RES", S204SIPN = "T2-RES-3", S204IZMN = 1000000 }) };
+
+            var res = new EllevelServicePool().addReservationOrder(req);
+
+            Assert.Equal(-1, res.state);
+            Assert.Empty(TestDb.Query<ENT203>(TestDb.Wms, "SELECT * FROM ENT203 WHERE S203SIPN = 'T2-RES-3'"));
+        }
     }
 }
