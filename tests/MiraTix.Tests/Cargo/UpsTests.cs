@@ -85,6 +85,28 @@ namespace MiraTix.Tests.Cargo
         }
 
         [Fact]
+        public void CreateShipmentZplNumbersBoxesWhoseDescriptionHasNoNumberByTheirPlace()
+        {
+            Delivery("T11-UPS-ZN", "UPSZPL", 2);
+            string noNumber = new Crypto().EncryptString("SELECT 'Koli' AS DescriptionOfGoods, 40.0 AS Length, 30.0 AS Height, 20.0 AS Width, 2.5 AS Weight FROM ENT0077 WHERE S77TESL = '@ID' ORDER BY S77KOLINO");
+            int task = TestDb.Query<int>(TestDb.Integration, "INSERT INTO TaskMaster (project_id, isActive, saveInfoDoc) VALUES (2, true, false) RETURNING Id").Single();
+            TestDb.Exec(TestDb.Integration, @"INSERT INTO TaskConfig (task_id, conf_name, sql_list, sql_master, sql_detail, sql_success, sql_prop2)
+                SELECT @task, conf_name, sql_list, sql_master, @noNumber, sql_success, sql_prop2 FROM TaskConfig WHERE task_id = 6", new { task, noNumber });
+            try
+            {
+                var answer = Post("cargo/UPS_CreateShipment_ZPL", 2, task, "T11-UPS-ZN");
+
+                Assert.Equal(200, answer.Status);
+                Assert.Equal(new long?[] { 1, 2 }, Labels("S-T11-UPS-ZN").Select(l => l.S54KOLINO));
+                Assert.Equal("UPS_GONDERI", Step("T11-UPS-ZN"));
+            }
+            finally
+            {
+                TestDb.Exec(TestDb.Integration, "DELETE FROM TaskConfig WHERE task_id = @task; DELETE FROM TaskMaster WHERE Id = @task", new { task });
+            }
+        }
+
+        [Fact]
         public void CreateShipmentZplWithoutTheLabelLinkStoresTheBooking()
         {
             Delivery("T11-UPS-Z0", "UPSZPL", 1);
