@@ -135,8 +135,10 @@ namespace WeltaRia.UPS.Tasks
                         foreach (var CargoLabel in UPS_CreateShipment_ResultModel.BarkodArrayPng)
                         {
                             string ParcaNo = packageDimensionsList[_counter++].DescriptionOfGoods;
-                            ParcaNo = Regex.Match(ParcaNo, @"\d+").Value;
-                            long kol = Convert.ToInt64(ParcaNo);
+                            ParcaNo = Regex.Match(ParcaNo ?? "", @"\d+").Value;
+                            long kol;
+                            if (!long.TryParse(ParcaNo, out kol))
+                                kol = _counter;
                             ent054List.Add(new ENT054()
                             {
                                 S54SIRKOD = shipmentInfoComplexModel.ellevelSirket,
