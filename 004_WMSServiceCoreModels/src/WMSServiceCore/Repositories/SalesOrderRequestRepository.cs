@@ -1,5 +1,6 @@
 using EllevelIntegrationLibrary.BaseRepositories;
 using EllevelIntegrationLibrary.WMModels;
+using System.Data;
 using WMSServiceCore.Models;
 
 namespace WMSServiceCore.Repositories
@@ -21,14 +22,19 @@ namespace WMSServiceCore.Repositories
         }
         /// <summary>
         /// Writes the header first and returns its id; a null line list is skipped. The writes
-        /// are separate calls, so a failure on the lines leaves the header stored.
+        /// share one transaction, so a failure on the lines leaves the header unstored too.
         /// </summary>
         public long Add(SalesOrderRequestModel SalesOrderRequest)
         {
-            long r = ENT201Rep.Add(SalesOrderRequest.ENT201);
-            if (SalesOrderRequest.ENT202_List != null)
-                ENT202Rep.AddBulk(SalesOrderRequest.ENT202_List);
-            return r;
+            using (IDbConnection conn = DbConnectionFactory.Open(connStr))
+            using (IDbTransaction tran = conn.BeginTransaction())
+            {
+                long r = ENT201Rep.Add(SalesOrderRequest.ENT201, tran);
+                if (SalesOrderRequest.ENT202_List != null)
+                    ENT202Rep.AddBulk(SalesOrderRequest.ENT202_List, tran);
+                tran.Commit();
+                return r;
+            }
         }
     }
 }

@@ -3,6 +3,7 @@ using EllevelIntegrationLibrary.Models;
 using EllevelIntegrationLibrary.WMModels;
 using EllevelIntegrationLibrary.WMRepositories;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using WMSServiceCore.Models;
 
@@ -40,27 +41,32 @@ namespace WMSServiceCore.Repositories.Inbound
         }
         /// <summary>
         /// Writes the header first and returns the value its repository's Add gives back. Each
-        /// child list is written only when not null; an empty list goes to AddBulk as is. The
-        /// writes are separate calls, so a failure partway leaves the earlier rows stored.
+        /// child list is written only when not null; an empty list goes to AddBulk as is. All
+        /// writes share one transaction, so a failure partway leaves none of the rows stored.
         /// </summary>
         public long Add(InboundOrderASNModel InboundOrder)
         {
-            long r = ENT013_MSTRep.Add(InboundOrder.ENT013_MST);
-            if (InboundOrder.ENT013_List != null)
-                ENT013Rep.AddBulk(InboundOrder.ENT013_List);
-            if (InboundOrder.ENT013_MIXED_List != null)
-                ENT013_MIXEDRep.AddBulk(InboundOrder.ENT013_MIXED_List);
-            if (InboundOrder.ENT013_REF_List != null)
-                ENT013_REFRep.AddBulk(InboundOrder.ENT013_REF_List);
-            if (InboundOrder.ENT013_SERIAL_List != null)
-                ENT013_SERIALRep.AddBulk(InboundOrder.ENT013_SERIAL_List);
-            if (InboundOrder.ENT013_MST_PROP_List != null)
-                ENT013_MST_PROPRep.AddBulk(InboundOrder.ENT013_MST_PROP_List);
-            if (InboundOrder.ENT013_PROP_List != null)
-                ENT013_PROPRep.AddBulk(InboundOrder.ENT013_PROP_List);
-            if (InboundOrder.ENT013_AutoBlockage_List != null)
-                ENT013_AutoBlockageRep.AddBulk(InboundOrder.ENT013_AutoBlockage_List);
-            return r;
+            using (IDbConnection conn = DbConnectionFactory.Open(connStr))
+            using (IDbTransaction tran = conn.BeginTransaction())
+            {
+                long r = ENT013_MSTRep.Add(InboundOrder.ENT013_MST, tran);
+                if (InboundOrder.ENT013_List != null)
+                    ENT013Rep.AddBulk(InboundOrder.ENT013_List, tran);
+                if (InboundOrder.ENT013_MIXED_List != null)
+                    ENT013_MIXEDRep.AddBulk(InboundOrder.ENT013_MIXED_List, tran);
+                if (InboundOrder.ENT013_REF_List != null)
+                    ENT013_REFRep.AddBulk(InboundOrder.ENT013_REF_List, tran);
+                if (InboundOrder.ENT013_SERIAL_List != null)
+                    ENT013_SERIALRep.AddBulk(InboundOrder.ENT013_SERIAL_List, tran);
+                if (InboundOrder.ENT013_MST_PROP_List != null)
+                    ENT013_MST_PROPRep.AddBulk(InboundOrder.ENT013_MST_PROP_List, tran);
+                if (InboundOrder.ENT013_PROP_List != null)
+                    ENT013_PROPRep.AddBulk(InboundOrder.ENT013_PROP_List, tran);
+                if (InboundOrder.ENT013_AutoBlockage_List != null)
+                    ENT013_AutoBlockageRep.AddBulk(InboundOrder.ENT013_AutoBlockage_List, tran);
+                tran.Commit();
+                return r;
+            }
         }
         /// <summary>
         /// Loads the header by id, then every child table in full, filtering in memory on the

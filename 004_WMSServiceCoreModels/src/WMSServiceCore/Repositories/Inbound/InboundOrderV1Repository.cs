@@ -3,6 +3,7 @@ using EllevelIntegrationLibrary.Models;
 using EllevelIntegrationLibrary.WMModels;
 using EllevelIntegrationLibrary.WMRepositories;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using WMSServiceCore.Models.Inbounds;
 
@@ -31,20 +32,25 @@ namespace WMSServiceCore.Repositories.Inbound
         }
         /// <summary>
         /// The header is written first and its result returned; a null child list is skipped. The
-        /// writes are separate calls, so rows written before a failure stay stored.
+        /// writes share one transaction, so a failure leaves none of the rows stored.
         /// </summary>
         public long Add(InboundOrderV1Model InboundOrder)
         {
-            long r = ENT013_MSTRep.Add(InboundOrder.ENT013_MST);
-            if (InboundOrder.ENT013_List != null)
-                ENT013Rep.AddBulk(InboundOrder.ENT013_List);
-            if (InboundOrder.ENT013_RefDate_List != null)
-                ENT013_RefDateRep.AddBulk(InboundOrder.ENT013_RefDate_List);
-            if (InboundOrder.ENT013_MST_PROP_List != null)
-                ENT013_MST_PROPRep.AddBulk(InboundOrder.ENT013_MST_PROP_List);
-            if (InboundOrder.ENT013_PROP_List != null)
-                ENT013_PROPRep.AddBulk(InboundOrder.ENT013_PROP_List);
-            return r;
+            using (IDbConnection conn = DbConnectionFactory.Open(connStr))
+            using (IDbTransaction tran = conn.BeginTransaction())
+            {
+                long r = ENT013_MSTRep.Add(InboundOrder.ENT013_MST, tran);
+                if (InboundOrder.ENT013_List != null)
+                    ENT013Rep.AddBulk(InboundOrder.ENT013_List, tran);
+                if (InboundOrder.ENT013_RefDate_List != null)
+                    ENT013_RefDateRep.AddBulk(InboundOrder.ENT013_RefDate_List, tran);
+                if (InboundOrder.ENT013_MST_PROP_List != null)
+                    ENT013_MST_PROPRep.AddBulk(InboundOrder.ENT013_MST_PROP_List, tran);
+                if (InboundOrder.ENT013_PROP_List != null)
+                    ENT013_PROPRep.AddBulk(InboundOrder.ENT013_PROP_List, tran);
+                tran.Commit();
+                return r;
+            }
         }
         /// <summary>
         /// Every child table is read whole and filtered in memory on S13SKOD and S13BNUM. If the id

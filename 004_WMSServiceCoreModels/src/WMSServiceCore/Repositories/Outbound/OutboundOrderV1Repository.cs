@@ -2,6 +2,7 @@ using EllevelIntegrationLibrary.BaseRepositories;
 using EllevelIntegrationLibrary.Models;
 using EllevelIntegrationLibrary.WMModels;
 using EllevelIntegrationLibrary.WMRepositories;
+using System.Data;
 using WMSServiceCore.Models.Outbound;
 
 namespace WMSServiceCore.Repositories.Outbound
@@ -31,22 +32,27 @@ namespace WMSServiceCore.Repositories.Outbound
         }
         /// <summary>
         /// Writes the header first and returns its id; a null child list is skipped. The writes
-        /// are separate calls, so rows written before a failure stay stored.
+        /// share one transaction, so a failure leaves none of the rows stored.
         /// </summary>
         public long Add(OutboundOrderV1Model OutboundOrder)
         {
-            long r = ENT000Rep.Add(OutboundOrder.ENT000);
-            if (OutboundOrder.ENT001_List != null)
-                ENT001Rep.AddBulk(OutboundOrder.ENT001_List);
-            if (OutboundOrder.ENT000_PROP_List != null)
-                ENT000_PROPRep.AddBulk(OutboundOrder.ENT000_PROP_List);
-            if (OutboundOrder.ENT001_PROP_List != null)
-                ENT001_PROPRep.AddBulk(OutboundOrder.ENT001_PROP_List);
-            if (OutboundOrder.ENT001_SERIAL_List != null)
-                ENT001_SERIALRep.AddBulk(OutboundOrder.ENT001_SERIAL_List);
-            if (OutboundOrder.ENT001_REF_List != null)
-                ENT001_REFRep.AddBulk(OutboundOrder.ENT001_REF_List);
-            return r;
+            using (IDbConnection conn = DbConnectionFactory.Open(connStr))
+            using (IDbTransaction tran = conn.BeginTransaction())
+            {
+                long r = ENT000Rep.Add(OutboundOrder.ENT000, tran);
+                if (OutboundOrder.ENT001_List != null)
+                    ENT001Rep.AddBulk(OutboundOrder.ENT001_List, tran);
+                if (OutboundOrder.ENT000_PROP_List != null)
+                    ENT000_PROPRep.AddBulk(OutboundOrder.ENT000_PROP_List, tran);
+                if (OutboundOrder.ENT001_PROP_List != null)
+                    ENT001_PROPRep.AddBulk(OutboundOrder.ENT001_PROP_List, tran);
+                if (OutboundOrder.ENT001_SERIAL_List != null)
+                    ENT001_SERIALRep.AddBulk(OutboundOrder.ENT001_SERIAL_List, tran);
+                if (OutboundOrder.ENT001_REF_List != null)
+                    ENT001_REFRep.AddBulk(OutboundOrder.ENT001_REF_List, tran);
+                tran.Commit();
+                return r;
+            }
         }
     }
 }
