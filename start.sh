@@ -23,8 +23,8 @@ start_bg() { # name, command...
   echo $! > "$run/$name.pid"
 }
 start_bg carriers mono stubs/Carriers/bin/Carriers.exe
-start_bg rest fastcgi-mono-server4 /applications=/:"$root/002_MiraTixREST" /socket=tcp:127.0.0.1:9001
-start_bg soap fastcgi-mono-server4 /applications=/:"$root/001_MiraTixServiceObjects" /socket=tcp:127.0.0.1:9002
+start_bg rest fastcgi-mono-server4 /applications=/:"$root/MiraTix.REST" /socket=tcp:127.0.0.1:9001
+start_bg soap fastcgi-mono-server4 /applications=/:"$root/MiraTix.ServiceObjects" /socket=tcp:127.0.0.1:9002
 
 sed -e "s|@RUN@|$run|g" -e "s|@ROOT@|$root|g" nginx.conf > "$run/nginx.conf"
 nginx -c "$run/nginx.conf"

@@ -13,7 +13,7 @@ using Xunit;
 namespace MiraTix.Tests.Rest
 {
     /// <summary>
-    /// The REST site (002_MiraTixREST: Global.asax, Web.config, bin/) hosted in this process by System.Web's
+    /// The REST site (MiraTix.REST: Global.asax, Web.config, bin/) hosted in this process by System.Web's
     /// ApplicationHost, as fastcgi-mono-server4 hosts it: each request runs the whole ASP.NET pipeline (the Owin
     /// module, Web API's routes, the controllers). The site runs from a copy in a temporary folder whose Web.config
     /// names the test integration database.
@@ -25,7 +25,7 @@ namespace MiraTix.Tests.Rest
 
         public RestSite()
         {
-            string source = Path.Combine(RepoRoot(), "002_MiraTixREST");
+            string source = Path.Combine(RepoRoot(), "MiraTix.REST");
             siteDir = Path.Combine(Path.GetTempPath(), "miratix-rest-" + Guid.NewGuid().ToString("N"));
             string bin = Path.Combine(siteDir, "bin");
             Directory.CreateDirectory(bin);
