@@ -111,14 +111,14 @@ namespace MiraTix.ServiceObjects.SKUMaster
                     {
                         // Once any record fails, the whole result stays Error. A later success
                         // does not reset it.
-                        result.state = (int)Result.Error;
+                        result.state = Result.Error;
                         result.message = "Fail";
 
                         pResult.EntityCompany = ent004pl == null ? "" : ent004pl.S04SKOD;
                         pResult.EntityCode = ent004pl == null ? "" : ent004pl.S04MKOD;
                         pResult.EntitySubCode = ent004pl == null ? "" : ent004pl.S04PALTIP;
                         pResult.HeaderExt1 = ent004pl != null ? ent004pl.ERP_ID.ToString() : "";
-                        pResult.LogState = (int)Result.Error;
+                        pResult.LogState = Result.Error;
                         pResult.LogMessage = ex.Message;
                         string truncatedFields = "";
                         // SQL Server error 8152 means a string value was too long for its column.
@@ -154,7 +154,7 @@ namespace MiraTix.ServiceObjects.SKUMaster
 
                 // The full request is stored only when some record failed or the user has
                 // logInfoDoc set. A REST call stores it as JSON, a SOAP call as the request XML.
-                if (result.state == (int)Result.Error || user.logInfoDoc)
+                if (result.state == Result.Error || user.logInfoDoc)
                     if (isRestAPI)
                         localLogRep.AddDocument(masterId, JsonConvert.SerializeObject(req), result);
                     else
@@ -162,7 +162,7 @@ namespace MiraTix.ServiceObjects.SKUMaster
             }
             catch (Exception ex)
             {
-                result.state = (int)Result.Error;
+                result.state = Result.Error;
                 result.message = ex.Message;
                 // masterId is still 0 when the failure came from the control list, authorization,
                 // or AddMaster itself. In that case a master row is created here so the error has

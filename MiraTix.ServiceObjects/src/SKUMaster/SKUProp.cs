@@ -106,13 +106,13 @@ namespace MiraTix.ServiceObjects.SKUMaster
                     {
                         // Any single failure leaves the overall state at Error for the whole
                         // batch.
-                        result.state = (int)Result.Error;
+                        result.state = Result.Error;
                         result.message = "Fail";
 
                         pResult.EntityCompany = ent004prop == null ? "" : ent004prop.S04SKOD;
                         pResult.EntityCode = ent004prop == null ? "" : ent004prop.S04MKOD;
                         pResult.EntitySubCode = ent004prop == null ? "" : ent004prop.S04PROP.ToString();
-                        pResult.LogState = (int)Result.Error;
+                        pResult.LogState = Result.Error;
                         pResult.LogMessage = ex.Message;
                         string truncatedFields = "";
                         // Error 8152 is a string truncation from SQL Server. Column sizes are read
@@ -146,7 +146,7 @@ namespace MiraTix.ServiceObjects.SKUMaster
 
                 // The request document is kept only when something failed or the user has
                 // logInfoDoc set.
-                if (result.state == (int)Result.Error || user.logInfoDoc)
+                if (result.state == Result.Error || user.logInfoDoc)
                     if (isRestAPI)
                         localLogRep.AddDocument(masterId, JsonConvert.SerializeObject(req), result);
                     else
@@ -154,7 +154,7 @@ namespace MiraTix.ServiceObjects.SKUMaster
             }
             catch (Exception ex)
             {
-                result.state = (int)Result.Error;
+                result.state = Result.Error;
                 result.message = ex.Message;
                 // A zero masterId means the failure happened before a log master existed, so one
                 // is created here to hold the error.

@@ -101,13 +101,13 @@ namespace MiraTix.ServiceObjects.SKUMaster
                     catch (Exception ex)
                     {
                         // A single failed record leaves the overall state at Error.
-                        result.state = (int)Result.Error;
+                        result.state = Result.Error;
                         result.message = "Fail";
 
                         pResult.EntityCompany = ent004unit == null ? "" : ent004unit.S04SKOD;
                         pResult.EntityCode = ent004unit == null ? "" : ent004unit.S04MKOD;
                         pResult.EntitySubCode = ent004unit == null ? "" : ent004unit.S04BKOD;
-                        pResult.LogState = (int)Result.Error;
+                        pResult.LogState = Result.Error;
                         pResult.LogMessage = ex.Message;
                         string truncatedFields = "";
                         // Error 8152 is SQL Server string truncation. Field sizes are fetched on
@@ -140,7 +140,7 @@ namespace MiraTix.ServiceObjects.SKUMaster
 
                 // The request is stored only on failure or when the user has logInfoDoc set. REST
                 // calls store JSON; SOAP calls store the request XML.
-                if (result.state == (int)Result.Error || user.logInfoDoc)
+                if (result.state == Result.Error || user.logInfoDoc)
                     if (isRestAPI)
                         localLogRep.AddDocument(masterId, JsonConvert.SerializeObject(req), result);
                     else
@@ -148,7 +148,7 @@ namespace MiraTix.ServiceObjects.SKUMaster
             }
             catch (Exception ex)
             {
-                result.state = (int)Result.Error;
+                result.state = Result.Error;
                 result.message = ex.Message;
                 // masterId of 0 means no log master exists yet, so one is created here before the
                 // error is recorded.
