@@ -65,7 +65,7 @@ namespace MiraTix.ServiceObjects.SKUMaster
 				{
 					// The format call has no placeholders, so the message is the literal text; the
 					// outer catch turns it into a call-level failure with no per-record results.
-					throw new Exception(string.Format("Your Request is Null or Empty", new object[0]));
+					throw new Exception(string.Format("Your Request is Null or Empty"));
 				}
 				// The limit is exclusive: a batch of exactly maxDocCount records is rejected.
 				if (req.SKUMasterList.Count >= ConnectionSettings.maxDocCount)
@@ -98,7 +98,7 @@ namespace MiraTix.ServiceObjects.SKUMaster
 						logHeaderModelList.Add(new LogHeaderModel_In
 						{
 							masterId = masterRecID,
-							uniqueKeyId = (long)i,
+							uniqueKeyId = i,
 							sirket = ((skumaster.ENT004 == null) ? "" : skumaster.ENT004.S04SKOD),
 							belgeno = ((skumaster.ENT004 == null) ? "" : skumaster.ENT004.S04MKOD),
 							referans_belgeno = ((skumaster.ENT004 == null) ? "" : skumaster.ENT004.S04KTAN)
@@ -125,7 +125,7 @@ namespace MiraTix.ServiceObjects.SKUMaster
 								logUserExitModelList.Add(new LogUserExitModel_In
 								{
 									masterId = masterRecID,
-									uniqueKeyId = (long)i,
+									uniqueKeyId = i,
 									userexit_doc = userExitSql
 								});
 							}
@@ -150,7 +150,7 @@ namespace MiraTix.ServiceObjects.SKUMaster
 									logUserExitModelList.Add(new LogUserExitModel_In
 									{
 										masterId = masterRecID,
-										uniqueKeyId = (long)i,
+										uniqueKeyId = i,
 										userexit_doc = userExitSql
 									});
 								}
@@ -172,7 +172,7 @@ namespace MiraTix.ServiceObjects.SKUMaster
 									logUserExitModelList.Add(new LogUserExitModel_In
 									{
 										masterId = masterRecID,
-										uniqueKeyId = (long)i,
+										uniqueKeyId = i,
 										userexit_doc = userExitSql
 									});
 								}
@@ -192,7 +192,7 @@ namespace MiraTix.ServiceObjects.SKUMaster
 						{
 							logType = Enums.LogType.Success.ToString(),
 							logmasterId = masterRecID,
-							uniqueKeyId = (long)i,
+							uniqueKeyId = i,
 							insertId = insertId,
 							isError = false,
 							message = processResult.LogMessage,
@@ -250,7 +250,7 @@ namespace MiraTix.ServiceObjects.SKUMaster
 							logType = Enums.LogType.Error.ToString(),
 							logmasterId = masterRecID,
 							isError = true,
-							uniqueKeyId = (long)i,
+							uniqueKeyId = i,
 							resultCode = Enums.LogType.Error.ToString(),
 							message = truncateMessage + ex.Message + ex.InnerException
 						});
