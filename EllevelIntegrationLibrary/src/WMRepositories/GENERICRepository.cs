@@ -29,10 +29,10 @@ namespace EllevelIntegrationLibrary.WMRepositories
             return QueryGeneric<T>(sql, param);
         }
 
-        public int Execute(string sql)
+        public int Execute(string sql, object param = null)
         {
             using (var conn = DbConnectionFactory.Open(connStr))
-                return conn.Execute(sql);
+                return conn.Execute(sql, param);
         }
     }
 }

@@ -88,7 +88,7 @@ namespace MiraTix.Tests.Cargo
         public void CreateShipmentZplNumbersBoxesWhoseDescriptionHasNoNumberByTheirPlace()
         {
             Delivery("T11-UPS-ZN", "UPSZPL", 2);
-            string noNumber = new Crypto().EncryptString("SELECT 'Koli' AS DescriptionOfGoods, 40.0 AS Length, 30.0 AS Height, 20.0 AS Width, 2.5 AS Weight FROM ENT0077 WHERE S77TESL = '@ID' ORDER BY S77KOLINO");
+            string noNumber = new Crypto().EncryptString("SELECT 'Koli' AS DescriptionOfGoods, 40.0 AS Length, 30.0 AS Height, 20.0 AS Width, 2.5 AS Weight FROM ENT0077 WHERE S77TESL = @ID ORDER BY S77KOLINO");
             int task = TestDb.Query<int>(TestDb.Integration, "INSERT INTO TaskMaster (project_id, isActive, saveInfoDoc) VALUES (2, true, false) RETURNING Id").Single();
             TestDb.Exec(TestDb.Integration, @"INSERT INTO TaskConfig (task_id, conf_name, sql_list, sql_master, sql_detail, sql_success, sql_prop2)
                 SELECT @task, conf_name, sql_list, sql_master, @noNumber, sql_success, sql_prop2 FROM TaskConfig WHERE task_id = 6", new { task, noNumber });

@@ -65,7 +65,7 @@ namespace WeltaRia.ARASKARGO.Tasks
                     {
                         Console.WriteLine("ID => " + row_id + " started..");
                         returnResult = null;
-                        header = repositories.QueryGeneric<GetBarcode_RequestModel>(taskConfig.sql_master.Replace("@ID", row_id)).FirstOrDefault();
+                        header = repositories.QueryGeneric<GetBarcode_RequestModel>(taskConfig.sql_master, new { ID = row_id }).FirstOrDefault();
                         if (header == null) throw new Exception("ID = " + row_id + " Master SQL returned null.");
 
                         client.Endpoint.Address = new System.ServiceModel.EndpointAddress(new Uri(endPoint));
@@ -128,7 +128,7 @@ namespace WeltaRia.ARASKARGO.Tasks
                         });
 
 
-                        repositories.Execute(taskConfig.sql_success.Replace("@ID", row_id));
+                        repositories.Execute(taskConfig.sql_success, new { ID = row_id });
 
 
                         logUtility.addLogSimple(new LogSimpleModel()
@@ -159,7 +159,7 @@ namespace WeltaRia.ARASKARGO.Tasks
                         }
                         if (isIgnore)
                         {
-                            repositories.Execute(taskConfig.sql_success.Replace("@ID", row_id));
+                            repositories.Execute(taskConfig.sql_success, new { ID = row_id });
                         }
 
                         var _isLog = logUtility.GetHeaderLastLogTime(GetType().Name, belgeNo, taskConfig.errorLogPeriod);

@@ -64,10 +64,10 @@ namespace WeltaRia.ARASKARGO.Tasks
                         Console.WriteLine("ID => " + row_id + " started..");
                         orders = new List<Order>();
                         header = new Order();
-                        header = repositories.QueryGeneric<Order>(taskConfig.sql_master.Replace("@ID", row_id)).FirstOrDefault();
+                        header = repositories.QueryGeneric<Order>(taskConfig.sql_master, new { ID = row_id }).FirstOrDefault();
                         if (header == null) throw new Exception("ID = " + row_id + " Master SQL returned null.");
 
-                        header.PieceDetails = repositories.QueryGeneric<PieceDetail>(taskConfig.sql_detail.Replace("@ID", row_id)).ToArray();
+                        header.PieceDetails = repositories.QueryGeneric<PieceDetail>(taskConfig.sql_detail, new { ID = row_id }).ToArray();
 
                         if (header.ReceiverAddress.Length > 250) header.ReceiverAddress = header.ReceiverAddress.Substring(0, 250);
                         orders.Add(header);
@@ -97,7 +97,7 @@ namespace WeltaRia.ARASKARGO.Tasks
                         });
 
 
-                        repositories.Execute(taskConfig.sql_success.Replace("@ID", row_id));
+                        repositories.Execute(taskConfig.sql_success, new { ID = row_id });
 
 
                         logUtility.addLogSimple(new LogSimpleModel()
@@ -128,7 +128,7 @@ namespace WeltaRia.ARASKARGO.Tasks
                         }
                         if (isIgnore)
                         {
-                            repositories.Execute(taskConfig.sql_success.Replace("@ID", row_id));
+                            repositories.Execute(taskConfig.sql_success, new { ID = row_id });
                         }
 
                         var _isLog = logUtility.GetHeaderLastLogTime(GetType().Name, belgeNo, taskConfig.errorLogPeriod);

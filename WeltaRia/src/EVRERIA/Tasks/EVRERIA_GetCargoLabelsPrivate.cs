@@ -60,11 +60,11 @@ namespace WeltaRia.EVRERIA.Tasks
                     {
                         Console.WriteLine("ID => " + ID + " started..");
 
-                        manifest = repo.QueryGeneric<CargoLabelsPrivateModel>(taskConfig.sql_master.Replace("@ID", ID)).FirstOrDefault();
+                        manifest = repo.QueryGeneric<CargoLabelsPrivateModel>(taskConfig.sql_master, new { ID = ID }).FirstOrDefault();
                         if (manifest == null) throw new Exception("ID = " + ID + " Master SQL returned null.");
                         belgeNo = manifest.ellevelSipNo;
 
-                        var koliler = repo.QueryGeneric<CargoDetail>(taskConfig.sql_detail.Replace("@ID", ID)).ToArray();
+                        var koliler = repo.QueryGeneric<CargoDetail>(taskConfig.sql_detail, new { ID = ID }).ToArray();
                         if (koliler.Length <= 0) throw new Exception("ID = " + ID + " Detail SQL returned null.");
 
                         labelsRequest = new CargoLabelsPrivateParam()
@@ -123,7 +123,7 @@ namespace WeltaRia.EVRERIA.Tasks
                             statu = (byte)Enums.TransferStatus.NotTransferred
                         });
 
-                        repo.Execute(taskConfig.sql_success.Replace("@ID", ID));
+                        repo.Execute(taskConfig.sql_success, new { ID = ID });
 
                         loger.addLogSimple(new LogSimpleModel()
                         {
@@ -151,7 +151,7 @@ namespace WeltaRia.EVRERIA.Tasks
                         if (continueRecord)
                         {
                             //atla
-                            repo.Execute(taskConfig.sql_success.Replace("@ID", ID));
+                            repo.Execute(taskConfig.sql_success, new { ID = ID });
                         }
 
                         bool errCheck = loger.GetHeaderLastLogTime(GetType().Name, belgeNo + "-" + ID, taskConfig.errorLogPeriod);

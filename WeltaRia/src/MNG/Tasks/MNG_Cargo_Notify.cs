@@ -45,7 +45,7 @@ namespace WeltaRia.MNG.Tasks
                     try
                     {
                         Console.WriteLine("ID = " + ID + " started..");
-                        manifest = repo.QueryGeneric<CargoNotifyModel>(taskConfig.sql_master.Replace("@ID", ID)).FirstOrDefault();
+                        manifest = repo.QueryGeneric<CargoNotifyModel>(taskConfig.sql_master, new { ID = ID }).FirstOrDefault();
                         if (manifest == null) throw new Exception("ID = " + ID + " Master SQL returned null.");
                         belgeNo = manifest.pChSiparisNo;
                        
@@ -88,7 +88,7 @@ namespace WeltaRia.MNG.Tasks
                         {
                             throw new Exception(result);
                         }
-                        repo.Execute(taskConfig.sql_success.Replace("@ID", ID));
+                        repo.Execute(taskConfig.sql_success, new { ID = ID });
 
                         loger.addLogSimple(new LogSimpleModel()
                         {
@@ -114,7 +114,7 @@ namespace WeltaRia.MNG.Tasks
                         if (continueRecord)
                         {
                             //atla
-                            repo.Execute(taskConfig.sql_success.Replace("@ID", ID));
+                            repo.Execute(taskConfig.sql_success, new { ID = ID });
                         }
 
                         bool errCheck = loger.GetHeaderLastLogTime(this.GetType().Name, belgeNo, taskConfig.errorLogPeriod);

@@ -54,7 +54,7 @@ namespace WeltaRia.MNG.Tasks
                     {
                         Console.WriteLine("ID => " + ID + " started..");
 
-                        manifest = repo.QueryGeneric<GonderiBarkodRequest_ComplexModel>(taskConfig.sql_master.Replace("@ID", ID)).FirstOrDefault();
+                        manifest = repo.QueryGeneric<GonderiBarkodRequest_ComplexModel>(taskConfig.sql_master, new { ID = ID }).FirstOrDefault();
 
                         if (manifest == null) throw new Exception("ID = " + ID + " Master SQL returned null.");
                         belgeNo = manifest.ReferansNo;
@@ -62,7 +62,7 @@ namespace WeltaRia.MNG.Tasks
                         Mapper.MapObjectsProp(manifest, gonderiBarkodRequest);
 
                         List <GonderiParca> parcalist = new List<GonderiParca>();
-                        parcalist = repo.QueryGeneric<GonderiParca>(taskConfig.sql_detail.Replace("@ID", gonderiBarkodRequest.IrsaliyeNo)).ToList();
+                        parcalist = repo.QueryGeneric<GonderiParca>(taskConfig.sql_detail, new { ID = gonderiBarkodRequest.IrsaliyeNo }).ToList();
 
                         if (parcalist.Count <= 0) throw new Exception("ID = " + ID + " Detail SQL returned null.");
 
@@ -158,7 +158,7 @@ namespace WeltaRia.MNG.Tasks
                             throw new Exception(gonderiBarkodResponse.IstekHata);
                         }
 
-                        repo.Execute(taskConfig.sql_success.Replace("@ID", ID));
+                        repo.Execute(taskConfig.sql_success, new { ID = ID });
 
                         loger.addLogSimple(new LogSimpleModel()
                         {
@@ -186,7 +186,7 @@ namespace WeltaRia.MNG.Tasks
                         if (continueRecord)
                         {
                             //atla
-                            repo.Execute(taskConfig.sql_success.Replace("@ID", ID));
+                            repo.Execute(taskConfig.sql_success, new { ID = ID });
                         }
 
                         bool errCheck = loger.GetHeaderLastLogTime(GetType().Name, belgeNo, taskConfig.errorLogPeriod);

@@ -58,7 +58,7 @@ namespace WeltaRia.MNG.Tasks
                     {
                         Console.WriteLine("ID => " + ID + " started..");
 
-                        manifest = repo.QueryGeneric<CargoStatusModel>(taskConfig.sql_master.Replace("@ID", ID)).FirstOrDefault();
+                        manifest = repo.QueryGeneric<CargoStatusModel>(taskConfig.sql_master, new { ID = ID }).FirstOrDefault();
                         if (manifest == null) throw new Exception("ID = " + ID + " Master SQL returned null.");
                         belgeNo = manifest.pSiparisNo;
 
@@ -111,7 +111,7 @@ namespace WeltaRia.MNG.Tasks
                         }
 
                         if (statuKodu == OrderStatus.RCV.ToString() || statuKodu == OrderStatus.DLV.ToString())
-                            repo.Execute(taskConfig.sql_success.Replace("@ID", ID));
+                            repo.Execute(taskConfig.sql_success, new { ID = ID });
 
                         loger.addLogSimple(new LogSimpleModel()
                         {
@@ -139,7 +139,7 @@ namespace WeltaRia.MNG.Tasks
                         if (continueRecord)
                         {
                             //atla
-                            repo.Execute(taskConfig.sql_success.Replace("@ID", ID));
+                            repo.Execute(taskConfig.sql_success, new { ID = ID });
                         }
 
                         bool errCheck = loger.GetHeaderLastLogTime(GetType().Name, belgeNo + "-" + ID, taskConfig.errorLogPeriod);

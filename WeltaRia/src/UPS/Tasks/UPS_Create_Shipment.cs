@@ -59,8 +59,8 @@ namespace WeltaRia.UPS.Tasks
                     {
                         Console.WriteLine("ID => " + id + " started..");
 
-                        // The ID replaces the "@ID" text, and only the first row is used.
-                        masterDoc = repo.QueryGeneric<ShipmentInfo_Type1_ComplexModel>(taskConfig.sql_master.Replace("@ID", id)).FirstOrDefault();
+                        // The ID is passed as the parameter @ID, and only the first row is used.
+                        masterDoc = repo.QueryGeneric<ShipmentInfo_Type1_ComplexModel>(taskConfig.sql_master, new { ID = id }).FirstOrDefault();
 
                         if (masterDoc == null)
                             throw new Exception("ID = " + id + " Master SQL returned null.");
@@ -156,7 +156,7 @@ namespace WeltaRia.UPS.Tasks
                         // sql_success runs only after the rows and the status log are written. An
                         // exception before this leaves it unrun unless the message matches an
                         // ignore text.
-                        repo.Execute(taskConfig.sql_success.Replace("@ID", id));
+                        repo.Execute(taskConfig.sql_success, new { ID = id });
 
                         logM.addLogSimple(new LogSimpleModel()
                         {
@@ -194,7 +194,7 @@ namespace WeltaRia.UPS.Tasks
 
                         if (ignoreTextBool)
                         {
-                            repo.Execute(taskConfig.sql_success.Replace("@ID", id));
+                            repo.Execute(taskConfig.sql_success, new { ID = id });
                         }
 
                         // A true result allows the error log. The check uses the program name, the

@@ -71,7 +71,7 @@ namespace WeltaRia.UPS.Tasks
                     {
                         Console.WriteLine("ID => " + orderNo + " started..");
 
-                        shipmentInfoComplexModel = genericRepo.QueryGeneric<ShipmentInfo_Type3_ComplexModel>(taskConfig.sql_master.Replace("@ID", orderNo)).FirstOrDefault();
+                        shipmentInfoComplexModel = genericRepo.QueryGeneric<ShipmentInfo_Type3_ComplexModel>(taskConfig.sql_master, new { ID = orderNo }).FirstOrDefault();
                         if (shipmentInfoComplexModel == null)
                             throw new Exception("ID = " + orderNo + " Master SQL returned null.");
 
@@ -94,7 +94,7 @@ namespace WeltaRia.UPS.Tasks
 
 
                         var packageDimensionsList = new List<DimensionInfo>();
-                        packageDimensionsList = genericRepo.QueryGeneric<DimensionInfo>(taskConfig.sql_detail.Replace("@ID", orderNo)).ToList();
+                        packageDimensionsList = genericRepo.QueryGeneric<DimensionInfo>(taskConfig.sql_detail, new { ID = orderNo }).ToList();
                         if (packageDimensionsList == null)
                             throw new Exception("ID => " + orderNo + " için Detail Data (PackageDimensions) bulunamadı..");
 
@@ -167,7 +167,7 @@ namespace WeltaRia.UPS.Tasks
                             statu = 0
                         });
 
-                        genericRepo.Execute(taskConfig.sql_success.Replace("@ID", orderNo));
+                        genericRepo.Execute(taskConfig.sql_success, new { ID = orderNo });
 
                         logMessagesModel.addLogSimple(new LogSimpleModel()
                         {
@@ -199,7 +199,7 @@ namespace WeltaRia.UPS.Tasks
                         }
                         if (isIgnored)
                         {
-                            genericRepo.Execute(taskConfig.sql_success.Replace("@ID", orderNo));
+                            genericRepo.Execute(taskConfig.sql_success, new { ID = orderNo });
                         }
 
                         var isLogAvailableForPeriod = logMessagesModel.GetHeaderLastLogTime(this.GetType().Name, CustomerInvoiceNumber, taskConfig.errorLogPeriod);

@@ -43,7 +43,7 @@ namespace WeltaRia.UPS.Tasks
             try
             {
                 // All three SQL texts are required. sql_list returns the IDs. In sql_master and
-                // sql_success the text "@ID" is replaced by each ID.
+                // sql_success each ID is passed as the parameter @ID.
                 if (!(!String.IsNullOrEmpty(taskConfig.sql_list) && !String.IsNullOrEmpty(taskConfig.sql_master)) || String.IsNullOrEmpty(taskConfig.sql_success))
                     throw new Exception("List SQL, Master SQL ve Success SQL boş geçilemez..!");
 
@@ -65,9 +65,9 @@ namespace WeltaRia.UPS.Tasks
                     {
                         Console.WriteLine("ID => " + id + " started..");
 
-                        // The ID is put into the SQL as plain text in place of "@ID", and only the
-                        // first returned row is used.
-                        masterDoc = repo.QueryGeneric<GetInformation_RequestModel>(taskConfig.sql_master.Replace("@ID", id)).FirstOrDefault();
+                        // The ID is passed as the parameter @ID, and only the first returned row is
+                        // used.
+                        masterDoc = repo.QueryGeneric<GetInformation_RequestModel>(taskConfig.sql_master, new { ID = id }).FirstOrDefault();
 
                         if (masterDoc == null)
                             throw new Exception("ID = " + id + " Master SQL returned null.");
@@ -150,7 +150,7 @@ namespace WeltaRia.UPS.Tasks
                         // Only RCV and DLV run sql_success. Every other status leaves the ID
                         // without that update.
                         if (ellevelCargoNo == OrderStatus.RCV.ToString() || ellevelCargoNo == OrderStatus.DLV.ToString())
-                            repo.Execute(taskConfig.sql_success.Replace("@ID", id));
+                            repo.Execute(taskConfig.sql_success, new { ID = id });
 
                         // A success is logged for every ID that gets here, whatever its status.
                         logM.addLogSimple(new LogSimpleModel()
@@ -189,7 +189,7 @@ namespace WeltaRia.UPS.Tasks
 
                         if (ignoreTextBool)
                         {
-                            repo.Execute(taskConfig.sql_success.Replace("@ID", id));
+                            repo.Execute(taskConfig.sql_success, new { ID = id });
                         }
 
                         // A true result is what allows the error log to be written. The check uses
