@@ -7,6 +7,7 @@ using EllevelIntegrationLibrary.WMRepositories;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Data.SqlClient;
 using System.Reflection;
 using System.ServiceModel;
@@ -83,17 +84,23 @@ namespace MiraTix.ServiceObjects.Pallet
                         // a header row under its key.
                         controlAndDefValues(item.ENT019);
 
-                        //Ent019 Serial
-                        if (item.ENT019Serial_List != null)
-                            ent19SerialRepo.AddBulk(item.ENT019Serial_List);
+                        // Serials and properties are stored before the pallet row, in one
+                        // transaction, so if this insert fails they are not kept either.
+                        long id;
+                        using (IDbConnection conn = DbConnectionFactory.Open(user.connStr))
+                        using (IDbTransaction tran = conn.BeginTransaction())
+                        {
+                            //Ent019 Serial
+                            if (item.ENT019Serial_List != null)
+                                ent19SerialRepo.AddBulk(item.ENT019Serial_List, tran);
 
-                        //Ent019 PROP
-                        if (item.ENT019Prop_List != null)
-                            eNT019Prop.AddBulk(item.ENT019Prop_List);
+                            //Ent019 PROP
+                            if (item.ENT019Prop_List != null)
+                                eNT019Prop.AddBulk(item.ENT019Prop_List, tran);
 
-                        // Serials and properties are stored before the pallet row, so if this
-                        // insert fails they stay stored for a pallet with no row.
-                        long id = ent19Repo.Add(item.ENT019);
+                            id = ent19Repo.Add(item.ENT019, tran);
+                            tran.Commit();
+                        }
                         processResult.EntityCompany = item.ENT019.S19SKOD;
                         processResult.EntityCode = item.ENT019.S19PALN.ToString();
                         processResult.EntitySubCode = item.ENT019.S19SKU;

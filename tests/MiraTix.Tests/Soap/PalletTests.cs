@@ -83,5 +83,21 @@ namespace MiraTix.Tests.Soap
             Assert.Equal(-1, res.processResult[0].LogState);
             Assert.Equal(Assert.Single(TestDb.Query<long>(TestDb.Wms, "SELECT ID FROM ENT019 WHERE S19PALN = 710005")), res.processResult[1].EntityID);
         }
+
+        [Fact]
+        public void AddInboundPalletFullKeepsNoSerialOfAPalletThatFails()
+        {
+            var req = TestDb.Req<InboundPalletFull.addInboundPalletFull_Req>();
+            req.InboundPalletFullList.Add(new InboundPalletFullModel
+            {
+                ENT019 = new ENT019 { S19SKOD = "T1", S19PALN = 710006, S19SKU = new string('S', 60), S19MIK = 1 },
+                ENT019Serial_List = new List<ENT019_SERI> { new ENT019_SERI { S19SKOD = "T1", S19PALN = 710006, S19SERI = "SN-6" } }
+            });
+
+            var res = new EllevelServicePool().addInboundPalletFull(req);
+
+            Assert.Equal(-1, res.state);
+            Assert.Empty(TestDb.Query<long>(TestDb.Wms, "SELECT ID FROM ENT019_SERI WHERE S19PALN = 710006"));
+        }
     }
 }
